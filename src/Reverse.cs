@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Reverse : MonoBehaviour
+{
+	public static int num;
+	public static bool toggle;
+}
